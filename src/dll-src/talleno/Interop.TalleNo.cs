@@ -147,5 +147,9 @@ namespace TalleNo {
         public virtual extern void MonitorConnection();
         [DispId(0x600300D1)]
         public virtual extern void RaiseDatabaseConnectionComplete();
+        public virtual extern event __clsCurrentUser_ActivateInputEventHandler ActivateInput;
+        public virtual extern event __clsCurrentUser_DatabaseConnectionCompleteEventHandler DatabaseConnectionComplete;
+        public virtual extern event __clsCurrentUser_StartedEventHandler Started;
+        public virtual extern event __clsCurrentUser_LogOutEventHandler LogOut;
     }
 }
