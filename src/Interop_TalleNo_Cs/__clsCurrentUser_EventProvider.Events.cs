@@ -29,7 +29,12 @@ namespace TalleNo
 			remove { remove_LogOut(value); }
 		}
 
-		public void Finalize()
+		~__clsCurrentUser_EventProvider()
+		{
+			UnadviseAll();
+		}
+
+		private void UnadviseAll()
 		{
 			bool lockTaken = false;
 			try

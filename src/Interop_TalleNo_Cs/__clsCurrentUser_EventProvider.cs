@@ -346,7 +346,7 @@ namespace TalleNo
 
 		public void Dispose()
 		{
-			Finalize();
+			UnadviseAll();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -1,4 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using TalleNoServer;
 using Xunit;
 
@@ -55,6 +59,23 @@ namespace TalleNo.Tests
 			SubscribeAll();
 			m_User.Dispose();
 			FireAll();
+			Assert.Empty(m_Heard);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void SubscribeThroughAProviderLeftUndisposed()
+		{
+			Type provider = typeof(__clsCurrentUser_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+			((__clsCurrentUser_Event)Activator.CreateInstance(provider, m_User)).Started += () => m_Heard.Add("Started");
+		}
+
+		[Fact]
+		public void AProviderCollectedUndisposedUnadvisesItsSinks()
+		{
+			SubscribeThroughAProviderLeftUndisposed();
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			m_User.Start();
 			Assert.Empty(m_Heard);
 		}
 	}
