@@ -2,7 +2,7 @@ namespace TalleNo {
     using System.Runtime.InteropServices;
 
 
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [Guid("7863AB59-9443-4CAF-98FD-2DC4FEDE6FAC")]
     [ComImport()]
     public interface _httpClass {

@@ -2,9 +2,9 @@ namespace TalleNo {
     using System.Runtime.InteropServices;
 
 
-    [TypeLibType(((short)(11)))]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     [Guid("24B79386-3DB1-4D11-B7C3-73FE9A76A12F")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("TalleNo.__clsCurrentUser\0\0")]
     [ComImport()]
     public class clsCurrentUserClass : _clsCurrentUser, clsCurrentUser, __clsCurrentUser_Event {

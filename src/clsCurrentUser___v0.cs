@@ -5,7 +5,7 @@ using ADODB;
 using stdole;
 
 namespace TalleNo {
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("C1B6E648-9FC9-465F-A89B-7AA7310DC897")]
     [ComImport]
     public interface clsCurrentUser___v0 {

@@ -4,7 +4,7 @@ namespace TalleNo
     using System;
 
     [Guid("E48EFBA6-36FC-405C-B816-DF6147361A05")]
-    [TypeLibType(0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface clsCurrentUser___v1
     {

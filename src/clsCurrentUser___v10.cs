@@ -7,7 +7,7 @@ namespace TalleNo
 {
     [Guid("AF80BF7C-F345-40BD-9AAE-423B0AFB04A7")]
     [ComImport]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface clsCurrentUser___v10
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

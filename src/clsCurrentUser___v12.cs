@@ -5,7 +5,7 @@ namespace TalleNo {
     using ADODB;
     
     
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [GuidAttribute("D0A7782D-CB41-422B-AA76-86B375311D0D")]
     [ComImport()]
     public interface clsCurrentUser___v12 {

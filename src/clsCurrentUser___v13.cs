@@ -6,7 +6,7 @@ namespace TalleNo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("5839f421-e3d0-46fb-86dd-64da312dca25"), TypeLibType(0x10)]
+    [ComImport, Guid("5839f421-e3d0-46fb-86dd-64da312dca25"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface clsCurrentUser___v13
     {
         [DispId(0x600300AA), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace TalleNo {
     
     
     [Guid("B4846820-3E26-4600-93FA-CA67C4B4B309")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport()]
     public interface clsCurrentUser___v2 {
         [DispId(1610809514)]

@@ -8,7 +8,7 @@ namespace TalleNo
     /// clsCurrentUser___v4 Interface
     /// </summary>
     [Guid("AF996198-8CCC-40BB-AD1D-283FBFCA3C5C")]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport()]
     public interface clsCurrentUser___v4
     {

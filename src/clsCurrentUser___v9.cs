@@ -8,7 +8,7 @@ using stdole;
 namespace TalleNo
 {
     [ComImport]
-    [TypeLibType(0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("C06A380E-F590-41DA-8CA3-BF4CCA501A8C")]
     public interface clsCurrentUser___v9
     {
