@@ -14,7 +14,6 @@ namespace TalleNo
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			Guid iid_clsCurrentUser = new Guid(new byte[]
 			{
 				122,
@@ -34,8 +33,7 @@ namespace TalleNo
 				49,
 				229
 			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid_clsCurrentUser, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid_clsCurrentUser, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -50,9 +48,7 @@ namespace TalleNo
 					Init();
 				}
 				__clsCurrentUser_SinkHelper sinkHelper = new __clsCurrentUser_SinkHelper();
-				int num = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out num);
-				sinkHelper.m_dwCookie = num;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ActivateInputDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -74,15 +70,15 @@ namespace TalleNo
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__clsCurrentUser_SinkHelper sinkHelper = (__clsCurrentUser_SinkHelper)m_aEventSinkHelpers[num];
+							__clsCurrentUser_SinkHelper sinkHelper = (__clsCurrentUser_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_ActivateInputDelegate != null && sinkHelper.m_ActivateInputDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count == 1)
 								{
@@ -93,8 +89,8 @@ namespace TalleNo
 							}
 							else
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -125,9 +121,7 @@ namespace TalleNo
 					Init();
 				}
 				__clsCurrentUser_SinkHelper sinkHelper = new __clsCurrentUser_SinkHelper();
-				int num = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out num);
-				sinkHelper.m_dwCookie = num;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DatabaseConnectionCompleteDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -149,15 +143,15 @@ namespace TalleNo
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__clsCurrentUser_SinkHelper sinkHelper = (__clsCurrentUser_SinkHelper)m_aEventSinkHelpers[num];
+							__clsCurrentUser_SinkHelper sinkHelper = (__clsCurrentUser_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_DatabaseConnectionCompleteDelegate != null && sinkHelper.m_DatabaseConnectionCompleteDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count == 1)
 								{
@@ -168,8 +162,8 @@ namespace TalleNo
 							}
 							else
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -200,9 +194,7 @@ namespace TalleNo
 					Init();
 				}
 				__clsCurrentUser_SinkHelper sinkHelper = new __clsCurrentUser_SinkHelper();
-				int num = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out num);
-				sinkHelper.m_dwCookie = num;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_StartedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -224,15 +216,15 @@ namespace TalleNo
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__clsCurrentUser_SinkHelper sinkHelper = (__clsCurrentUser_SinkHelper)m_aEventSinkHelpers[num];
+							__clsCurrentUser_SinkHelper sinkHelper = (__clsCurrentUser_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_StartedDelegate != null && sinkHelper.m_StartedDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count == 1)
 								{
@@ -243,8 +235,8 @@ namespace TalleNo
 							}
 							else
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -275,9 +267,7 @@ namespace TalleNo
 					Init();
 				}
 				__clsCurrentUser_SinkHelper sinkHelper = new __clsCurrentUser_SinkHelper();
-				int num = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out num);
-				sinkHelper.m_dwCookie = num;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_LogOutDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -299,15 +289,15 @@ namespace TalleNo
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__clsCurrentUser_SinkHelper sinkHelper = (__clsCurrentUser_SinkHelper)m_aEventSinkHelpers[num];
+							__clsCurrentUser_SinkHelper sinkHelper = (__clsCurrentUser_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_LogOutDelegate != null && sinkHelper.m_LogOutDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count == 1)
 								{
@@ -318,8 +308,8 @@ namespace TalleNo
 							}
 							else
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}

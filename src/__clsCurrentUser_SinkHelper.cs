@@ -16,11 +16,11 @@ namespace TalleNo
 
 		public __clsCurrentUser_LogOutEventHandler m_LogOutDelegate;
 
-		public void ActivateInput(string a)
+		public void ActivateInput(string TextInfo)
 		{
 			if (m_ActivateInputDelegate != null)
 			{
-				m_ActivateInputDelegate(a);
+				m_ActivateInputDelegate(TextInfo);
 				return;
 			}
 		}
